@@ -1,0 +1,415 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+    public partial class Errors : Peldevio.ApplicationFramework.Controls.Menu
+    {
+        /// <summary>
+        /// Fields pair at Left 472/506; rows step 22px (20 high, 2 gap).
+        /// </summary>
+        private void InitializeComponentPart10()
+        {
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric216)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric216)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric216)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric216)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric216)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric216)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric216)).Name = "m_AnalogNumeric216";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric216)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric216)).Top = 192;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric216)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric216)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric217)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric217)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric217)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric217)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric217)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric217)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric217)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric217)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric217)).Left = 472;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric217)).Name = "m_AnalogNumeric217";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric217)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric217)).Top = 214;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric217)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric217)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric218)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric218)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric218)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric218)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric218)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric218)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric218)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric218)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric218)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric218)).Name = "m_AnalogNumeric218";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric218)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric218)).Top = 214;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric218)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric218)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric219)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric219)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric219)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric219)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric219)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric219)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric219)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric219)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric219)).Left = 472;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric219)).Name = "m_AnalogNumeric219";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric219)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric219)).Top = 236;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric219)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric219)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric220)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric220)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric220)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric220)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric220)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric220)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric220)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric220)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric220)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric220)).Name = "m_AnalogNumeric220";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric220)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric220)).Top = 236;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric220)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric220)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric221)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric221)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric221)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric221)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric221)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric221)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric221)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric221)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric221)).Left = 472;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric221)).Name = "m_AnalogNumeric221";
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBox)(this.m_AnalogNumeric221)).ReadOnly = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric221)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric221)).Top = 258;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric221)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric221)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric222)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric222)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric222)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric222)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric222)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric222)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric222)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric222)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric222)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric222)).Name = "m_AnalogNumeric222";
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBox)(this.m_AnalogNumeric222)).ReadOnly = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric222)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric222)).Top = 258;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric222)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric222)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric223)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric223)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric223)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric223)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric223)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric223)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric223)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric223)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric223)).Left = 472;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric223)).Name = "m_AnalogNumeric223";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric223)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric223)).Top = 280;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric223)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric223)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric224)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric224)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric224)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric224)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric224)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric224)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric224)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric224)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric224)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric224)).Name = "m_AnalogNumeric224";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric224)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric224)).Top = 280;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric224)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric224)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric225)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric225)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric225)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric225)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric225)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric225)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric225)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric225)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric225)).Left = 472;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric225)).Name = "m_AnalogNumeric225";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric225)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric225)).Top = 302;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric225)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric225)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric226)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric226)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric226)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric226)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric226)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric226)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric226)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric226)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric226)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric226)).Name = "m_AnalogNumeric226";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric226)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric226)).Top = 302;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric226)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric226)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric227)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric227)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric227)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric227)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric227)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric227)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric227)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric227)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric227)).Left = 472;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric227)).Name = "m_AnalogNumeric227";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric227)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric227)).Top = 324;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric227)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric227)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric228)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric228)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric228)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric228)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric228)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric228)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric228)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric228)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric228)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric228)).Name = "m_AnalogNumeric228";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric228)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric228)).Top = 324;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric228)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric228)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric229)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric229)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric229)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric229)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric229)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric229)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric229)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric229)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric229)).Left = 472;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric229)).Name = "m_AnalogNumeric229";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric229)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric229)).Top = 346;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric229)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric229)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric230)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric230)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric230)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric230)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric230)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric230)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric230)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric230)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric230)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric230)).Name = "m_AnalogNumeric230";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric230)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric230)).Top = 346;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric230)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric230)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric231)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric231)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric231)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric231)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric231)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric231)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric231)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric231)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric231)).Left = 472;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric231)).Name = "m_AnalogNumeric231";
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBox)(this.m_AnalogNumeric231)).ReadOnly = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric231)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric231)).Top = 368;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric231)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric231)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric232)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric232)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric232)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric232)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric232)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric232)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric232)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric232)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric232)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric232)).Name = "m_AnalogNumeric232";
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBox)(this.m_AnalogNumeric232)).ReadOnly = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric232)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric232)).Top = 368;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric232)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric232)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric233)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric233)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric233)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric233)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric233)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric233)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric233)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric233)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric233)).Left = 472;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric233)).Name = "m_AnalogNumeric233";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric233)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric233)).Top = 390;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric233)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric233)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric234)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric234)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric234)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric234)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric234)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric234)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric234)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric234)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric234)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric234)).Name = "m_AnalogNumeric234";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric234)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric234)).Top = 390;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric234)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric234)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric235)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric235)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric235)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric235)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric235)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric235)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric235)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric235)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric235)).Left = 472;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric235)).Name = "m_AnalogNumeric235";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric235)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric235)).Top = 412;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric235)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric235)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric236)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric236)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric236)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric236)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric236)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric236)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric236)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric236)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric236)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric236)).Name = "m_AnalogNumeric236";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric236)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric236)).Top = 412;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric236)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric236)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric237)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric237)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric237)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric237)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric237)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric237)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric237)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric237)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric237)).Left = 472;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric237)).Name = "m_AnalogNumeric237";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric237)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric237)).Top = 434;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric237)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric237)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric238)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric238)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric238)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric238)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric238)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric238)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric238)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric238)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric238)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric238)).Name = "m_AnalogNumeric238";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric238)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric238)).Top = 434;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric238)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric238)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric239)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric239)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric239)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric239)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric239)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric239)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric239)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric239)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric239)).Left = 472;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric239)).Name = "m_AnalogNumeric239";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric239)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric239)).Top = 456;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric239)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric239)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric240)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric240)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric240)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric240)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric240)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric240)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric240)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric240)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric240)).Left = 506;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric240)).Name = "m_AnalogNumeric240";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric240)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric240)).Top = 456;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric240)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric240)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric241)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric241)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric241)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric241)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric241)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric241)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric241)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric241)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric241)).Left = 545;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric241)).Name = "m_AnalogNumeric241";
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBox)(this.m_AnalogNumeric241)).ReadOnly = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric241)).ScreenOwnerName = "Errors";
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric241)).Top = 38;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric241)).VisibleDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric241)).Width = 32;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric242)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.FromBottomToTop);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric242)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.T315);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric242)).BlinkDynamicsValue = false;
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric242)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
+                    , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_AnalogNumeric242)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric242)).EnabledDynamicsValue = true;
+            ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_AnalogNumeric242)).FontSizePixels = 14;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric242)).Height = 20;
+            ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_AnalogNumeric242)).Left = 578;
+        }
+    }
+}
