@@ -2,22 +2,9 @@ namespace Peldevio.ApplicationFramework.Generated {
     #line 1 "Controller1.cs"
     
     using System.Windows.Forms;
-    using Peldevio.ApplicationFramework.Interop.DataAccess;
-    using Peldevio.ApplicationFramework.Interop.Symbol;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Common;
-    using Peldevio.ApplicationFramework.Common.Serialization;
-    using Peldevio.ApplicationFramework.Tools.Collections;
-    using Peldevio.ApplicationFramework.Tools.Animations;
-    using Peldevio.ApplicationFramework.Tools.Trends;
-    using Peldevio.ApplicationFramework.Tools.ActiveCfg;
-    using Peldevio.ApplicationFramework.Tools.DataSources;
-    using Peldevio.ApplicationFramework.Tools.Dataset;
-    using Peldevio.ApplicationFramework.Tools.Symbol;
-    using Peldevio.ApplicationFramework.Tools.ApplicationLog;
-    using Peldevio.ApplicationFramework.Tools.RecipeCfg;
     using Peldevio.ApplicationFramework.Tools.OpcClient;
-    using Peldevio.ApplicationFramework.Tools.Modbus;
     
     
     public partial class Controller1 : Peldevio.ApplicationFramework.Tools.OpcClient.DataSourceContainer {

@@ -6,7 +6,6 @@ using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Tools;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
 using Peldevio.ApplicationFramework.Generated;
-using PeldevioResourceManager = Peldevio.ApplicationFramework.Tools.ResourceManager;
 
 namespace Peldevio.ApplicationFramework.Generated
 {

@@ -12,10 +12,8 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common.Alias.Entities;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Interactive;
     using Peldevio.ApplicationFramework.Common.MultiLanguage;
     using Peldevio.ApplicationFramework.Common.Runtime;
-    using Peldevio.ApplicationFramework.Controls.Config;
     using Peldevio.ApplicationFramework.Controls.Controls;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Tools;
@@ -31,7 +29,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// </summary>
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public class LiveValues :
-        Menu
+        Peldevio.ApplicationFramework.Controls.Menu
     {
         
         /// <summary>

@@ -1,12 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Design;
 using Peldevio.ApplicationFramework;
 using Peldevio.ApplicationFramework.Common;
-using Peldevio.ApplicationFramework.Expressions;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
-using Peldevio.ApplicationFramework.Tools.Utility;
 namespace Peldevio.ApplicationFramework.Generated
 {
 public partial class Tags

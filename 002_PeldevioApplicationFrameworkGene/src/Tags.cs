@@ -1,6 +1,5 @@
 namespace Peldevio.ApplicationFramework.Generated {
     using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Common.Design;
     using Peldevio.ApplicationFramework.Tools.OpcClient;
     
     
