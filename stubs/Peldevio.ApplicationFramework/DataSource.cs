@@ -99,8 +99,8 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
     /// <summary>
     /// One drive value. Address "4NNNN" is holding register 4NNNN as mbpoll -0 names it; "NNNN.b"
-    /// is bit b of that register. LONG is a signed 32-bit value, high word first; type 2 one signed
-    /// 16-bit register. Value = raw × factor; a write divides and rounds.
+    /// is bit b of that register. LONG is a signed 32-bit value, high word first; type 2 one 16-bit
+    /// register. Value = raw × factor; a write divides and rounds.
     /// </summary>
     public class DataItem
     {
@@ -143,7 +143,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             else if ((int)m_DataType == BitType)
                 raw = (registers[offset] >> m_Bit) & 1;
             else
-                raw = (short)registers[offset];
+                raw = registers[offset];
             m_Value = raw * m_Factor;
         }
 

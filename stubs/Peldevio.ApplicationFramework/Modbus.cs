@@ -3,6 +3,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Net;
 using System.Net.Sockets;
 
 namespace Peldevio.ApplicationFramework.Tools.OpcClient
@@ -82,15 +83,20 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             TcpClient client = new TcpClient();
             try
             {
-                if (!client.ConnectAsync(parts[0], int.Parse(parts[1])).Wait(1000))
-                    throw new IOException("connect timed out");
+                // A non-blocking connect waited for here: it needs no pool thread to finish.
+                client.Client.Blocking = false;
+                try
+                {
+                    client.Client.Connect(Dns.GetHostAddresses(parts[0])[0], int.Parse(parts[1]));
+                }
+                catch (SocketException exception) when (exception.SocketErrorCode == SocketError.WouldBlock || exception.SocketErrorCode == SocketError.InProgress)
+                {
+                }
+                if (!client.Client.Poll(1000000, SelectMode.SelectWrite) || client.Client.Poll(0, SelectMode.SelectError))
+                    throw new IOException("connect failed");
+                client.Client.Blocking = true;
             }
-            catch (AggregateException exception)
-            {
-                client.Close();
-                throw new IOException(exception.InnerException.Message);
-            }
-            catch (IOException)
+            catch (Exception)
             {
                 client.Close();
                 throw;

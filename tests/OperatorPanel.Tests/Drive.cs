@@ -34,7 +34,7 @@ namespace OperatorPanel.Tests
                 directory = Path.GetDirectoryName(directory);
             string[] address = ModbusConnection.DriveAddress.Split(':');
             m_Process = Process.Start(new ProcessStartInfo("/usr/bin/python3", Path.Combine(directory, "stubs", "drive.py") + " " + address[0] + " " + address[1]) { UseShellExecute = false });
-            Wait(() =>
+            bool started = Wait(() =>
             {
                 try
                 {
@@ -46,6 +46,8 @@ namespace OperatorPanel.Tests
                     return false;
                 }
             });
+            if (!started)
+                throw new InvalidOperationException("The drive stand-in did not start");
         }
 
         public void Stop()
