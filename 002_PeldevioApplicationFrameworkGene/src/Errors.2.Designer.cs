@@ -4,7 +4,7 @@ using Peldevio.ApplicationFramework.Common.MultiLanguage;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-    public partial class Errors : Menu
+    public partial class Errors : Peldevio.ApplicationFramework.Controls.Menu
     {
         protected override Common.Alias.Entities.AliasInstancesCF CreateInstanceData()
         {
@@ -45,6 +45,16 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             global::Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_Button2", "Click", @"Set Tag", @"Tags.MODBUS_CLR_Errors", @"");
             Globals.Tags.MODBUS_CLR_Errors.SetTag();
+        }
+        private void Picture1_MouseDown(object sender, global::System.Windows.Forms.MouseEventArgs e)
+        {
+            global::Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_Picture1", "MouseDown", @"Set Tag", @"Tags.DRV_STOP", @"");
+            Globals.Tags.DRV_STOP.SetTag();
+        }
+        private void Picture1_MouseUp(object sender, global::System.Windows.Forms.MouseEventArgs e)
+        {
+            global::Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_Picture1", "MouseUp", @"Set Analog", @"Tags.DRV_STOP", @"");
+            Globals.Tags.DRV_STOP.SetAnalog(0);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -1,6 +1,5 @@
 namespace Peldevio.ApplicationFramework.Generated
 {
-    using Mapping = Peldevio.ApplicationFramework.Generated.ObjectMaps;
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Interfaces;

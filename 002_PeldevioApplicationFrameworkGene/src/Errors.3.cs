@@ -4,12 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-using Peldevio.ApplicationFramework.Common.Resources;
 using Peldevio.ApplicationFramework.Controls;
-using Peldevio.ApplicationFramework.Controls.Extenders;
 using Peldevio.ApplicationFramework.Tools;
 
-using Peldevio.ApplicationFramework.Tools.ExpressionBuilder;
 
 #endregion
 
@@ -17,7 +14,6 @@ namespace Peldevio.ApplicationFramework.Generated
 {
 	#region
 
-    using Peldevio.ApplicationFramework.Attributes;
 
 	#endregion
 
@@ -330,34 +326,9 @@ namespace Peldevio.ApplicationFramework.Generated
 
 		#endregion
 
-		#region Constructors and Destructor
-
-		/// <summary>
-		/// Initializes a new instance of the Errors class.
-		/// </summary>
-		public Errors()
-		{
-			// Required for Win Form Designer support
-			this.InitializeComponent();
-		}
-
-		#endregion
-
 		#region Others
 
 		#region Methods
-
-		/// <summary>
-		/// Clean up any resources being used.
-		/// </summary>
-		protected override void Dispose(bool disposing)
-		{
-			// This override only forwards to Menu.Dispose, passing the disposing flag through
-			// unchanged. Nothing declared in this class is released here directly. If a field ever
-			// needs its own cleanup, it has to be added here on the disposing path, before this
-			// call.
-			base.Dispose(disposing);
-		}
 
 		/// <summary>
 		/// Required method for Designer support - do not modify the contents of this method with the code editor.

@@ -5,33 +5,14 @@ namespace Peldevio.ApplicationFramework.Generated {
     using System.Resources;
     using System.Windows.Forms;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Common.Graphics.Objects;
-    using Peldevio.ApplicationFramework.Common.Items.Collections;
-    using Peldevio.ApplicationFramework.Common.DataSource;
-    using Peldevio.ApplicationFramework.Common.Tasks;
-    using Peldevio.ApplicationFramework.Common.DataSource.Logic;
     using Peldevio.ApplicationFramework.Common.Dynamics;
-    using Peldevio.ApplicationFramework.Common.Graphics.Collections;
-    using Peldevio.ApplicationFramework.Common.Items.Logic;
-    using Peldevio.ApplicationFramework.Common.Style.Logic;
-    using Peldevio.ApplicationFramework.Common.Tasks.Logic;
-    using Peldevio.ApplicationFramework.Common.Transition.Logic;
-    using Peldevio.ApplicationFramework.Controls.BarCode;
     using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Controls.Lines;
-    using Peldevio.ApplicationFramework.Controls.RealtimeTrend;
-    using Peldevio.ApplicationFramework.Controls.ShapesTable;
     using Peldevio.ApplicationFramework.Controls.Symbol;
-    using Peldevio.ApplicationFramework.Controls.Trend;
-    using Peldevio.ApplicationFramework.Controls.XYGraph;
     using Peldevio.ApplicationFramework.Generated;
     using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Tools.CommandInterface;
-    using Peldevio.ApplicationFramework.Tools.Common;
-    using ScreenSwitcherSDK;
     
     
-    public partial class Errors : Menu {
+    public partial class Errors : Peldevio.ApplicationFramework.Controls.Menu {
         
         /// <summary>
         /// Sets position, size, font and colours for the remaining read-outs, labels, buttons and

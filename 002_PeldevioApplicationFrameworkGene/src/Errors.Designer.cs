@@ -7,58 +7,8 @@ namespace Peldevio.ApplicationFramework.Generated
 
 #endregion
 
-    [EditorBrowsable( EditorBrowsableState.Never )]
     public partial class Errors : Peldevio.ApplicationFramework.Controls.Menu
     {
-        #region Field Declarations
-
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric220;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric221;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric222;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric223;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric224;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric225;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric226;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric227;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric228;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric229;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric230;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric231;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric232;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric233;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric234;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric235;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric236;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric237;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric238;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric239;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric240;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric241;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric242;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric243;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric244;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric245;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric246;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric247;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric248;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric249;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric250;
-        private Peldevio.ApplicationFramework.Controls.Controls.Button m_Button3;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric251;
-        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text1;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric252;
-        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text2;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric253;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric254;
-        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text3;
-        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text4;
-        private Peldevio.ApplicationFramework.Controls.Controls.Button m_Button2;
-        private Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture1;
-        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric255;
-        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text5;
-
-        #endregion
-
         #region Adapter Declarations
 
         protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric220
@@ -386,14 +336,6 @@ namespace Peldevio.ApplicationFramework.Generated
             get
             {
                 return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_Button2);
-            }
-        }
-
-        protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture1
-        {
-            get
-            {
-                return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_Picture1);
             }
         }
 

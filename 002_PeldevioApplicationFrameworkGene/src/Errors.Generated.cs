@@ -10,19 +10,10 @@ namespace Peldevio.ApplicationFramework.Generated
 	using System.ComponentModel.Design;
 	
 	using Peldevio.ApplicationFramework.Tools;
-	using Peldevio.ApplicationFramework.Tools.DatabaseManager;
 	using Peldevio.ApplicationFramework.Common;
 	using Peldevio.ApplicationFramework.Interfaces;
 	using Peldevio.ApplicationFramework.Controls.Controls;
 	using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-	using Peldevio.ApplicationFramework.Common.Graphics.Symbols;
-	using Peldevio.ApplicationFramework.Common.Graphics.Controls;
-	using Peldevio.ApplicationFramework.Common.Graphics.Data;
-	using Peldevio.ApplicationFramework.Common.Graphics.Design;
-	using Peldevio.ApplicationFramework.DataSourceInterop;
-	using Peldevio.ApplicationFramework.Common.Graphics.Interfaces;
-	using Peldevio.ApplicationFramework.Common.Graphics.Resources.Language;
-	using Resources = Peldevio.ApplicationFramework.Resources.Resources;
 
 	#endregion
 
@@ -30,8 +21,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// <para>Screen Class: Errors.</para> 
 	/// <para>Description: ??? ????? ????....</para> 
 	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public partial class Errors : Menu
+	public partial class Errors : Peldevio.ApplicationFramework.Controls.Menu
 	{
 		/// <summary>
 		/// The InitializeComponentPart2() method continues the settings of the visual controls

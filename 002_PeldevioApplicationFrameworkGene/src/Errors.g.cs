@@ -4,7 +4,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// Represents the Errors screen.
     /// </summary>
-    public partial class Errors : Peldevio.ApplicationFramework.Generated.Menu
+    public partial class Errors : Peldevio.ApplicationFramework.Controls.Menu
     {
         
         /// <summary>

@@ -7,21 +7,18 @@ namespace Peldevio.ApplicationFramework.Generated {
     using Peldevio.ApplicationFramework;
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Controls;
-    using Peldevio.ApplicationFramework.Drivers;
     using Peldevio.ApplicationFramework.Generated;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Tools.DatalogCF;
     using Peldevio.ApplicationFramework.Common.Graphics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Controls.Controls.Dynamics;
     
     
     
     /// <summary>
     /// Screen  Generated code 
     /// </summary>
-    public partial class Errors : Menu {
+    public partial class Errors : Peldevio.ApplicationFramework.Controls.Menu {
         private void InitializeComponentPart9() {
             this.m_AnalogNumeric190.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255))), Color.FromArgb(((System.Byte)(212)), ((System.Byte)(208)), ((System.Byte)(200))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
             this.m_AnalogNumeric190.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.PT315);

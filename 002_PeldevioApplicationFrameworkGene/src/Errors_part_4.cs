@@ -6,19 +6,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Controls;
-using Peldevio.ApplicationFramework.Controls.Common;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Tools;
-using Peldevio.ApplicationFramework.Tools.AlarmManager;
-using Peldevio.ApplicationFramework.Tools.DatabaseManager;
-using Peldevio.ApplicationFramework.Tools.ReportManager;
-using Peldevio.ApplicationFramework.Tools.Common;
-using Peldevio.ApplicationFramework.Tools.CrossReference;
-using Peldevio.ApplicationFramework.Tools.DataLogManager;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Controls.Controls;
 namespace Peldevio.ApplicationFramework.Generated{
-    public partial class Errors: Menu {
+    public partial class Errors: Peldevio.ApplicationFramework.Controls.Menu {
         /// <summary>
         /// Places fields on a grid: each row sits 22 px lower (20 height plus 2 gap, e.g. Top 214,
         /// 236) and each column 34 px right (32 width plus 2, e.g. Left 184, 218).

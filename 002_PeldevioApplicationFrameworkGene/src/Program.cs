@@ -28,9 +28,11 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         public static Peldevio.ApplicationFramework.Controls.Menu Start(string name)
         {
-            if (name != "LiveValues")
+            if (name != "LiveValues" && name != "Errors")
                 return null;
             Globals.CreateObjects();
+            if (name == "Errors")
+                return new Errors();
             return new LiveValues();
         }
     }

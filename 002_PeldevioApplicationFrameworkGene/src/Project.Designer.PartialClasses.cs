@@ -6,9 +6,8 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Peldevio.ApplicationFramework.Controls.Controls;
     using Peldevio.ApplicationFramework.Interfaces;
-    using Peldevio.ApplicationFramework.Tools.RunTime;
 
-    public partial class Errors : Menu
+    public partial class Errors : Peldevio.ApplicationFramework.Controls.Menu
     {
         /// <summary>
         /// Odd-numbered fields sit at Left 400, even ones at 434; rows step 22 px (20 high plus 2

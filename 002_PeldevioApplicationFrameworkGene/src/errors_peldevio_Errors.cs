@@ -7,26 +7,8 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.ComponentModel;
     using Peldevio.ApplicationFramework.Interfaces;
     using Common.Graphics.Logic;
-    using Peldevio.ApplicationFramework.Tools.CodeFactory.Attributes;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Controls.Controls;
-    using Peldevio.ApplicationFramework.Modules.Bases;
-    using Peldevio.ApplicationFramework.Modules.DataServer.Client;
-    using Peldevio.ApplicationFramework.Modules.Language;
-    using Peldevio.ApplicationFramework.Modules.Logger;
-    using Peldevio.ApplicationFramework.Modules.LogDataEngine;
-    using Peldevio.ApplicationFramework.Modules.PlcExplorerCF;
-    using Peldevio.ApplicationFramework.Modules.Recipe;
-    using Peldevio.ApplicationFramework.Modules.Service.Client;
-    using Peldevio.ApplicationFramework.Modules.Sound;
-    using Peldevio.ApplicationFramework.Modules.Tag;
-    using Peldevio.ApplicationFramework.Modules.Web;
-    using Peldevio.ApplicationFramework.Modules.Trend;
-    using Peldevio.ApplicationFramework.Tools.Map;
-    using Peldevio.ApplicationFramework.Tools.Message;
-    using Peldevio.ApplicationFramework.Tools.MsgOutput;
-    using Peldevio.ApplicationFramework.Tools.RelativePath;
-    using Peldevio.ApplicationFramework.Tools.Symbols;
 
     #endregion
 

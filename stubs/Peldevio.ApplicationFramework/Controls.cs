@@ -14,7 +14,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
     public enum FillDirection
     {
         Undefined, None, NoFill, Solid, Vertical, TopToBottom, ToRight, ToLeft, ToBottom,
-        FromBottomToTop, Diagonal, FrxHorizontal, FrxVertical,
+        FromBottomToTop, Diagonal, DownwardDiagonal, LeftToRight, FrxHorizontal, FrxVertical,
     }
 
     public enum ScreenBorderStyle
@@ -27,11 +27,16 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
 {
     public enum LightAngle
     {
-        TopLeft = 135, TopRight = 45, RightUp = 30, PT315 = 315, T315 = 315, Value315 = 315,
+        TopLeft = 135, TopRight = 45, RightUp = 30, PT315 = 315, T315 = 315, Value315 = 315, A315Degrees = 315,
     }
 
     public class BrushCF
     {
+        public BrushCF(Color color)
+        {
+            StartColor = color;
+        }
+
         public BrushCF(Color startColor, Color endColor, FillDirection fillDirection)
         {
             StartColor = startColor;
@@ -42,13 +47,17 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
 
     public class ThicknessCF
     {
-        public ThicknessCF(double left, double top, double right, double bottom)
+        public ThicknessCF(double? left, double? top, double? right, double? bottom)
         {
         }
     }
 
     public class BitmapEffectCF
     {
+        public BitmapEffectCF(int depth)
+        {
+        }
+
         public BitmapEffectCF(int depth, int softness, LightAngle angle)
         {
         }

@@ -53,13 +53,15 @@ namespace OperatorPanel.Tests
         }
 
         [Theory]
-        [InlineData("m_Button1", 40408, "Set Tag Tags.HOME_MOVE")]
-        [InlineData("m_Button2", 41758, "Set Tag Tags.MODBUS_CLR_Errors")]
-        [InlineData("m_Button3", 40544, "Set Analog Tags.MT_MOVE")]
-        public void ButtonsCommandTheDriveWithAnAuditLine(string button, int register, string audit)
+        [InlineData("LiveValues", "m_Button1", 40408, "Set Tag Tags.HOME_MOVE")]
+        [InlineData("LiveValues", "m_Button2", 41758, "Set Tag Tags.MODBUS_CLR_Errors")]
+        [InlineData("LiveValues", "m_Button3", 40544, "Set Analog Tags.MT_MOVE")]
+        [InlineData("Errors", "m_Button2", 41758, "Set Tag Tags.MODBUS_CLR_Errors")]
+        [InlineData("Errors", "m_Button3", 40544, "Set Analog Tags.MT_MOVE")]
+        public void ButtonsCommandTheDriveWithAnAuditLine(string name, string button, int register, string audit)
         {
             m_Drive.Write(register, 0, 0);
-            using (Menu screen = Drive.Open<Menu>("LiveValues"))
+            using (Menu screen = Drive.Open<Menu>(name))
             {
                 Assert.Contains(button + " Click " + audit, Screens.Click(screen, button));
                 Assert.Equal(new ushort[] { 0, 1 }, m_Drive.Read(register, 2));
