@@ -210,7 +210,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public AnalogNumeric()
             : base(new System.Windows.Forms.TextBox { AutoSize = false })
         {
-            Control.KeyPress += (sender, e) => m_Editing = !ReadOnly;
+            Control.KeyPress += (sender, e) =>
+            {
+                if (e.KeyChar != '\r' && e.KeyChar != (char)Keys.Escape)
+                    m_Editing = !ReadOnly;
+            };
             Control.KeyDown += (sender, e) =>
             {
                 if (e.KeyCode == Keys.Enter)
