@@ -88,6 +88,14 @@ namespace OperatorPanel.Tests
         }
 
         [Fact]
+        public void NeighbouringBitTagsWriteTheirOwnRegisters()
+        {
+            m_Drive.Write(40947, 0, 0, 0);
+            Tag("MODBUS_MOTOR_1").Value = 1;
+            Assert.Equal(new ushort[] { 0, 0, 2 }, m_Drive.Read(40947, 3));
+        }
+
+        [Fact]
         public void ASixteenBitRegisterIsOneRegister()
         {
             m_Drive.Write(48192, 0, 0);
