@@ -1,5 +1,4 @@
 namespace Peldevio.ApplicationFramework.Generated {
-    #line 1 "Controller1.cs"
     
     using System.Windows.Forms;
     using Peldevio.ApplicationFramework.Controls;

@@ -1,6 +1,5 @@
 namespace Peldevio.ApplicationFramework.Generated {
     
-    #line 28 "Tags_Definition.xlg"
     public partial class Tags : Peldevio.ApplicationFramework.Tools.OpcClient.GlobalController {
         /// <summary>
         /// Every property in this class is a plain pass-through to its m_ backing field. There is
