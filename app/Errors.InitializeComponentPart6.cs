@@ -26,11 +26,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric111
             //
-            this.m_AnalogNumeric111.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric111.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric111.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric111)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric111.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric111.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric111.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric111.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric111)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric111)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric111)).Height = ((short)(20));
@@ -44,11 +44,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric112
             //
-            this.m_AnalogNumeric112.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric112.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric112.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric112)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric112.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric112.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric112.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric112.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric112)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric112)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric112)).Height = ((short)(20));
@@ -62,11 +62,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric113
             //
-            this.m_AnalogNumeric113.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric113.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric113.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric113)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric113.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric113.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric113.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric113.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric113)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric113)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric113)).Height = ((short)(20));
@@ -79,11 +79,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric114
             //
-            this.m_AnalogNumeric114.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric114.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric114.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric114)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric114.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric114.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric114.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric114.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric114)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric114)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric114)).Height = ((short)(20));
@@ -96,11 +96,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric115
             //
-            this.m_AnalogNumeric115.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric115.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric115.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric115)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric115.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric115.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric115.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric115.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric115)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric115)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric115)).Height = ((short)(20));
@@ -113,11 +113,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric116
             //
-            this.m_AnalogNumeric116.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric116.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric116.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric116)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric116.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric116.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric116.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric116.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric116)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric116)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric116)).Height = ((short)(20));
@@ -130,11 +130,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric117
             //
-            this.m_AnalogNumeric117.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric117.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric117.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric117)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric117.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric117.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric117.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric117.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric117)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric117)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric117)).Height = ((short)(20));
@@ -147,11 +147,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric118
             //
-            this.m_AnalogNumeric118.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric118.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric118.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric118)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric118.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric118.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric118.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric118.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric118)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric118)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric118)).Height = ((short)(20));
@@ -164,11 +164,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric119
             //
-            this.m_AnalogNumeric119.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric119.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric119.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric119)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric119.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric119.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric119.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric119.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric119)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric119)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric119)).Height = ((short)(20));
@@ -181,11 +181,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric120
             //
-            this.m_AnalogNumeric120.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric120.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric120.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric120)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric120.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric120.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric120.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric120.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric120)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric120)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric120)).Height = ((short)(20));
@@ -198,11 +198,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric121
             //
-            this.m_AnalogNumeric121.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric121.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric121.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric121)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric121.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric121.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric121.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric121.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric121)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric121)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric121)).Height = ((short)(20));
@@ -216,11 +216,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric122
             //
-            this.m_AnalogNumeric122.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric122.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric122.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric122)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric122.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric122.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric122.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric122.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric122)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric122)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric122)).Height = ((short)(20));
@@ -234,11 +234,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric123
             //
-            this.m_AnalogNumeric123.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric123.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric123.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric123)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric123.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric123.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric123.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric123.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric123)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric123)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric123)).Height = ((short)(20));
@@ -251,11 +251,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric124
             //
-            this.m_AnalogNumeric124.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric124.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric124.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric124)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric124.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric124.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric124.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric124.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric124)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric124)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric124)).Height = ((short)(20));
@@ -268,11 +268,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric125
             //
-            this.m_AnalogNumeric125.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric125.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric125.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric125)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric125.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric125.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric125.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric125.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric125)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric125)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric125)).Height = ((short)(20));
@@ -285,11 +285,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric126
             //
-            this.m_AnalogNumeric126.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric126.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric126.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric126)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric126.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric126.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric126.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric126.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric126)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric126)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric126)).Height = ((short)(20));
@@ -302,11 +302,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric127
             //
-            this.m_AnalogNumeric127.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric127.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric127.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric127)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric127.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric127.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric127.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric127.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric127)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric127)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric127)).Height = ((short)(20));
@@ -319,11 +319,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric128
             //
-            this.m_AnalogNumeric128.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric128.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric128.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric128)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric128.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric128.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric128.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric128.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric128)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric128)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric128)).Height = ((short)(20));
@@ -336,11 +336,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric129
             //
-            this.m_AnalogNumeric129.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric129.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric129.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric129)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric129.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric129.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric129.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric129.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric129)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric129)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric129)).Height = ((short)(20));
@@ -353,11 +353,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric130
             //
-            this.m_AnalogNumeric130.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric130.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric130.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric130)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric130.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric130.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric130.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric130.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric130)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric130)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric130)).Height = ((short)(20));
@@ -370,11 +370,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric131
             //
-            this.m_AnalogNumeric131.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric131.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric131.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric131)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric131.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric131.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric131.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric131.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric131)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric131)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric131)).Height = ((short)(20));
@@ -388,11 +388,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric132
             //
-            this.m_AnalogNumeric132.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric132.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric132.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric132)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric132.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric132.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric132.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric132.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric132)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric132)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric132)).Height = ((short)(20));
@@ -406,11 +406,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric133
             //
-            this.m_AnalogNumeric133.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric133.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric133.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric133)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric133.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric133.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric133.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric133.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric133)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric133)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric133)).Height = ((short)(20));
@@ -423,11 +423,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric134
             //
-            this.m_AnalogNumeric134.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric134.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric134.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric134)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric134.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric134.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric134.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric134.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric134)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric134)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric134)).Height = ((short)(20));
@@ -440,11 +440,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric135
             //
-            this.m_AnalogNumeric135.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric135.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric135.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric135)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric135.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric135.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric135.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric135.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric135)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric135)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric135)).Height = ((short)(20));
@@ -457,11 +457,11 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric136
             //
-            this.m_AnalogNumeric136.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric136.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric136.BitmapEffect = new BitmapEffectCF(2);
             ((BaseObject)(this.m_AnalogNumeric136)).BlinkDynamicsValue = false;
-            this.m_AnalogNumeric136.BorderBrush = ((BrushCF)(new BrushCF(Color.FromArgb(127, 157, 185))));
-            this.m_AnalogNumeric136.BorderThickness = ((ThicknessCF)(new ThicknessCF(1, 1, 1, 1)));
+            this.m_AnalogNumeric136.BorderBrush = new BrushCF(Color.FromArgb(127, 157, 185));
+            this.m_AnalogNumeric136.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)(this.m_AnalogNumeric136)).EnabledDynamicsValue = true;
             ((FontObject)(this.m_AnalogNumeric136)).FontSizePixels = ((byte)(14));
             ((BaseObject)(this.m_AnalogNumeric136)).Height = ((short)(20));
@@ -474,7 +474,7 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // m_AnalogNumeric137
             //
-            this.m_AnalogNumeric137.Background = ((BrushCF)(new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal)));
+            this.m_AnalogNumeric137.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.FromArgb(212, 208, 200), FillDirection.DownwardDiagonal);
             this.m_AnalogNumeric137.BitmapEffect = new BitmapEffectCF(2);
         }
     }
